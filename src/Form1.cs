@@ -82,6 +82,7 @@ namespace WindowsFormsApplication1
             Win32_DisplayControllerConfiguration, // 显卡设置
             Win32_VideoController, // 显卡细节。
             Win32_VideoSettings, // 显卡支持的显示模式。
+            Win32_PnPEntity, // 即插即用设备，包括串口设备。
 
             // 操作系统
             Win32_TimeZone, // 时区

@@ -247,6 +247,8 @@ namespace WindowsFormsApplication1
             int i = 0;
             while (true)
             {
+                serialPort1_DataReceived(serialPort1, null);
+                Thread.Sleep(10);
             }
         }
 

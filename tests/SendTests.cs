@@ -186,6 +186,8 @@ public class SendTests
             ui.Click("button8");
             ui.Get<TextBox>("textBox5").Text = "01 02";
             ui.Click("button6");
+            ui.Device.Write(0x41);
+            Assert.True(Ui.Until(() => ui.Get<ToolStripStatusLabel>("toolStripStatusLabel6").Text == "1"));
             ui.Click("toolStripStatusLabel1");
             Assert.Equal("0", ui.Get<ToolStripStatusLabel>("toolStripStatusLabel4").Text);
             Assert.Equal("0", ui.Get<ToolStripStatusLabel>("toolStripStatusLabel6").Text);

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>Job 4 of ../shared/jobs.md: what the device sends shows in the receive box.</summary>
+public class ReceiveTests
+{
+    [Fact]
+    public void ReceivedBytesShowAsTextOrHexWithOptionalTimeAndAreCounted()
+    {
+        using (var ui = new Ui(1))
+        {
+            var box = ui.Get<TextBox>("textBox4");
+            var count = ui.Get<ToolStripStatusLabel>("toolStripStatusLabel6");
+            ui.Click("button8");
+            ui.Get<RadioButton>("radioButton1").Checked = true;
+            ui.Device.Write(0x68, 0x69);
+            Assert.True(Ui.Until(() => box.Text == "hi"), box.Text);
+            Assert.Equal("2", count.Text);
+
+            ui.Get<RadioButton>("radioButton2").Checked = true;
+            ui.Device.Write(0x0A, 0xFF);
+            Assert.True(Ui.Until(() => box.Text == "hi0A FF "), box.Text);
+
+            ui.Get<CheckBox>("checkBox1").Checked = true;
+            ui.Device.Write(0x41);
+            Assert.True(Ui.Until(() => box.Text.EndsWith("41 ")), box.Text);
+            Assert.Matches(@"^hi0A FF \r\n●\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}    41 $", box.Text);
+            Assert.Equal("5", count.Text);
+        }
+    }
+}

@@ -676,9 +676,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void button48_Click(object sender, EventArgs e)
         {
-            // Index of the entry to select. It stays 0 when no device name matched, which selects
+            // Index of the entry to select. It stays -1 when no device name matched, which selects
             // COM1.
-            int j = 0;
+            int j = -1;
             var Temp = MulGetHardwareInfo(HardwareEnum.Win32_PnPEntity, "Name");
             comboBox1.Items.Clear();
             // The range is fixed, so entries are added even for ports that do not exist.
@@ -700,7 +700,7 @@ namespace WindowsFormsApplication1
                             comboBox1.Items.Add(Temp[k]);
                             // Remembers the position of the first port that carries a device name.
                             // If "(COM3)" matches first, j becomes 2.
-                            if (j == 0)
+                            if (j < 0)
                             {
                                 j = i - 1;
                             }
@@ -719,7 +719,7 @@ namespace WindowsFormsApplication1
                 }
             }
             // With 255 entries, j (0 to 254) is always a valid index.
-            comboBox1.SelectedIndex = j;
+            comboBox1.SelectedIndex = j < 0 ? 0 : j;
         }
 
         /// <summary>

@@ -27,15 +27,16 @@ public class StartTests
         using (var ui = new Ui(3))
         {
             var ports = ui.Get<ComboBox>("comboBox1");
-            ui.Port(5);
+            Assert.Equal(2, ports.SelectedIndex);
             var com12 = ui.Port(12);
+            ui.Port(1);
             ui.Click("button48");
             Assert.Equal(255, ports.Items.Count);
-            Assert.Equal("COM1", ports.Items[0]);
+            Assert.EndsWith(" (COM1)", (string)ports.Items[0]);
+            Assert.Equal("COM2", ports.Items[1]);
             Assert.EndsWith(" (COM3)", (string)ports.Items[2]);
-            Assert.EndsWith(" (COM5)", (string)ports.Items[4]);
             Assert.Equal(com12.Target() + " (COM12)", ports.Items[11]);
-            Assert.Equal(2, ports.SelectedIndex);
+            Assert.Equal(0, ports.SelectedIndex);
         }
     }
 

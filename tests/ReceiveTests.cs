@@ -14,8 +14,7 @@ public class ReceiveTests
             ui.Click("button8");
             ui.Get<RadioButton>("radioButton1").Checked = true;
             ui.Device.Write(0x68, 0x69);
-            Assert.True(Ui.Until(() => box.Text == "hi"), box.Text);
-            Assert.Equal("2", count.Text);
+            Assert.True(Ui.Until(() => box.Text == "hi" && count.Text == "2"), box.Text + count.Text);
 
             ui.Get<RadioButton>("radioButton2").Checked = true;
             ui.Device.Write(0x0A, 0xFF);
@@ -23,9 +22,8 @@ public class ReceiveTests
 
             ui.Get<CheckBox>("checkBox1").Checked = true;
             ui.Device.Write(0x41);
-            Assert.True(Ui.Until(() => box.Text.EndsWith("41 ")), box.Text);
+            Assert.True(Ui.Until(() => box.Text.EndsWith("41 ") && count.Text == "5"), box.Text + count.Text);
             Assert.Matches(@"^hi0A FF \r\n●\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}    41 $", box.Text);
-            Assert.Equal("5", count.Text);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
                     // U16_1 is the read position in the text, U16_2 is the text length, and U16_3
                     // is how many bytes have been stored in temp_buf so far.
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     // Upper-casing first means panduan only ever sees upper-case letters, so "1a"
@@ -50,6 +50,9 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
+                        // digit, such as "GG", sends nothing.
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         // A panduan result of 0xff is treated as no value, and that character then
                         // adds nothing to result.
                         temp = panduan(list[U16_1]);
@@ -72,7 +75,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -110,7 +113,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     // Hex mode: upper-case, skip spaces, and combine digit pairs high nibble
@@ -123,6 +126,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -137,7 +141,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -172,7 +176,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox6.Text.ToUpper().ToArray();
@@ -183,6 +187,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -198,7 +203,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -232,7 +237,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox11.Text.ToUpper().ToArray();
@@ -243,6 +248,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -259,7 +265,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -293,7 +299,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox10.Text.ToUpper().ToArray();
@@ -304,6 +310,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -319,7 +326,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -353,7 +360,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox9.Text.ToUpper().ToArray();
@@ -364,6 +371,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -378,7 +386,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -414,7 +422,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     // Upper-casing lets lowercase hex such as "ab" be read the same as "AB".
@@ -426,6 +434,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -440,7 +449,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -473,7 +482,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox19.Text.ToUpper().ToArray();
@@ -485,6 +494,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -499,7 +509,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -533,7 +543,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox18.Text.ToUpper().ToArray();
@@ -544,6 +554,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -558,7 +569,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -592,7 +603,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox17.Text.ToUpper().ToArray();
@@ -603,6 +614,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -617,7 +629,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -651,7 +663,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox16.Text.ToUpper().ToArray();
@@ -662,6 +674,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -676,7 +689,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -710,7 +723,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox15.Text.ToUpper().ToArray();
@@ -721,6 +734,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -735,7 +749,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -769,7 +783,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox14.Text.ToUpper().ToArray();
@@ -780,6 +794,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -794,7 +809,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -828,7 +843,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox13.Text.ToUpper().ToArray();
@@ -839,6 +854,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -853,7 +869,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -888,7 +904,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox12.Text.ToUpper().ToArray();
@@ -899,6 +915,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -913,7 +930,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -949,7 +966,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox25.Text.ToUpper().ToArray();
@@ -960,6 +977,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -974,7 +992,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -1023,7 +1041,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox24.Text.ToUpper().ToArray();
@@ -1034,6 +1052,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -1048,7 +1067,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -1082,7 +1101,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox23.Text.ToUpper().ToArray();
@@ -1093,6 +1112,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -1107,7 +1127,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -1141,7 +1161,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox22.Text.ToUpper().ToArray();
@@ -1152,6 +1172,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -1166,7 +1187,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }
@@ -1200,7 +1221,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[1024];
+                    byte[] temp_buf = new byte[list.Length];
                     int result = 0, temp = 0;
 
                     list = textBox21.Text.ToUpper().ToArray();
@@ -1211,6 +1232,7 @@ namespace WindowsFormsApplication1
                         {
                             continue;
                         }
+                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
                         temp = panduan(list[U16_1]);
                         if (temp != 0xff)
                         {
@@ -1225,7 +1247,7 @@ namespace WindowsFormsApplication1
                                 result += (temp);
                             }
                         }
-                        if (result != 0)
+                        if (has_digit)
                         {
                             temp_buf[U16_3++] = (byte)(result);
                         }

@@ -36,10 +36,10 @@ namespace WindowsFormsApplication1
                 else
                 {
                     // These locals are declared fresh on every click, so buf starts at 0 and s is
-                    // a new zero-filled 1024-byte array for each send.
+                    // a new zero-filled array, a byte for each character, for each send.
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -57,6 +57,9 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
+                            // digit, such as "GG", sends nothing.
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             // A panduan result of 0xff leaves sub at the 0 it was reset to on the
                             // previous pass. If the second character is then accepted, the shift
@@ -84,7 +87,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if(sub != 0)s[buf++] = (byte)sub;
+                            if(has_digit)s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -120,7 +123,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -136,6 +139,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -152,7 +156,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -186,7 +190,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -200,6 +204,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -214,7 +219,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -246,7 +251,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -260,6 +265,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -274,7 +280,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -306,7 +312,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -320,6 +326,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -334,7 +341,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -366,7 +373,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -380,6 +387,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -394,7 +402,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -426,7 +434,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -440,6 +448,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -454,7 +463,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -486,7 +495,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -500,6 +509,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -514,7 +524,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -546,7 +556,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -560,6 +570,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -574,7 +585,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -606,7 +617,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -620,6 +631,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -634,7 +646,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -666,7 +678,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -680,6 +692,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -694,7 +707,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -726,7 +739,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -740,6 +753,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -754,7 +768,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -786,7 +800,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -800,6 +814,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -814,7 +829,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -846,7 +861,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -860,6 +875,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -874,7 +890,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }
@@ -906,7 +922,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort or = 0;
                     ushort lenth = 0;
-                    byte[] s = new byte[1024];
+                    byte[] s = new byte[b.Length];
                     ushort buf = 0;
                     int sub = 0;
                     int flag = 0;
@@ -920,6 +936,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
                             flag = (ushort)panduan(b[or]);
                             if (flag != 0xff)
                             {
@@ -934,7 +951,7 @@ namespace WindowsFormsApplication1
                                     sub += flag;
                                 }
                             }
-                            if (sub != 0) s[buf++] = (byte)sub;
+                            if (has_digit) s[buf++] = (byte)sub;
                             sub = 0;
                             flag = 0;
                         }

@@ -304,7 +304,7 @@ namespace WindowsFormsApplication1
             {
                 ushort i = 0, count = 0;
 
-                byte[] sbuff = new byte[1024];
+                byte[] sbuff = new byte[textChar_array.Length];
                 ushort bufff = 0;
                 int tempdata = 0;
                 int tempdata_1 = 0;
@@ -318,6 +318,9 @@ namespace WindowsFormsApplication1
                 {
 
                     if (textChar_array[i] == ' ') continue;//判断是否是空格
+                    // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
+                    // digit, such as "GG", sends nothing.
+                    bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
                     tempdata_1 = panduan(textChar_array[i]);
                     // A non-hex first char is not added, so the second digit stands alone. "G5"
                     // gives 0x05.
@@ -339,7 +342,7 @@ namespace WindowsFormsApplication1
 
                         }
                     }
-                    if (tempdata != 0x00)
+                    if (has_digit)
                     {
                         sbuff[bufff++] = (byte)tempdata;
 
@@ -411,7 +414,7 @@ namespace WindowsFormsApplication1
             {
                 ushort i = 0, count = 0;
 
-                byte[] sbuff = new byte[1024];
+                byte[] sbuff = new byte[textChar_array.Length];
                 ushort bufff = 0;
                 int tempdata = 0;
                 int tempdata_1 = 0;
@@ -421,6 +424,7 @@ namespace WindowsFormsApplication1
                 {
 
                     if (textChar_array[i] == ' ') continue;
+                    bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
                     tempdata_1 = panduan(textChar_array[i]);
                     if (tempdata_1 != 0xff)
                     {
@@ -436,7 +440,7 @@ namespace WindowsFormsApplication1
 
                         }
                     }
-                    if (tempdata != 0x00)
+                    if (has_digit)
                     {
                         sbuff[bufff++] = (byte)tempdata;
 
@@ -1015,7 +1019,7 @@ namespace WindowsFormsApplication1
                 {
                     ushort i = 0, count = 0;
 
-                    byte[] sbuff = new byte[1024];
+                    byte[] sbuff = new byte[textChar_array.Length];
                     ushort bufff = 0;
                     int tempdata = 0;
                     int tempdata_1 = 0;
@@ -1025,6 +1029,7 @@ namespace WindowsFormsApplication1
                     {
 
                         if (textChar_array[i] == ' ') continue;
+                        bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
                         tempdata_1 = panduan(textChar_array[i]);
                         if (tempdata_1 != 0xff)
                         {
@@ -1040,7 +1045,7 @@ namespace WindowsFormsApplication1
 
                             }
                         }
-                        if (tempdata != 0x00)
+                        if (has_digit)
                         {
                             sbuff[bufff++] = (byte)tempdata;
 

@@ -76,8 +76,8 @@ public class SendTests
 
     /// <summary>
     /// The hex rule, which the send box and every preset handler each hold a copy of: pairs with
-    /// or without spaces, lower case, a lone last digit alone, 00 and non-hex pairs not sent, and a
-    /// non-hex first digit leaving the second alone.
+    /// or without spaces, lower case, 00 sent, a lone last digit alone, non-hex pairs not sent, and
+    /// a non-hex first digit leaving the second alone.
     /// </summary>
     [Fact]
     public void HexRuleHoldsInTheSendBoxAndEveryPreset()
@@ -85,20 +85,20 @@ public class SendTests
         using (var ui = new Ui(1))
         {
             const string text = "1a2B 00 GG G5 3";
-            var expected = new byte[] { 0x1A, 0x2B, 0x05, 0x03 };
+            var expected = new byte[] { 0x1A, 0x2B, 0x00, 0x05, 0x03 };
             ui.Click("button8");
             ui.Get<TextBox>("textBox5").Text = text;
             ui.Click("button6");
-            Assert.Equal(expected, ui.Device.Read(4));
+            Assert.Equal(expected, ui.Device.Read(5));
             foreach (var preset in Ui.Presets)
             {
                 ui.Get<TextBox>(preset[2]).Text = text;
                 ui.Get<CheckBox>(preset[3]).Checked = true;
                 ui.Click(preset[4]);
-                Assert.True(expected.SequenceEqual(ui.Device.Read(4)), preset[4]);
+                Assert.True(expected.SequenceEqual(ui.Device.Read(5)), preset[4]);
             }
             Assert.Equal(Array.Empty<byte>(), ui.Device.ReadAll());
-            Assert.Equal((37 * 4).ToString(), ui.Get<ToolStripStatusLabel>("toolStripStatusLabel4").Text);
+            Assert.Equal((37 * 5).ToString(), ui.Get<ToolStripStatusLabel>("toolStripStatusLabel4").Text);
         }
     }
 
@@ -108,7 +108,7 @@ public class SendTests
         using (var ui = new Ui(1))
         {
             ui.Click("button8");
-            ui.Get<TextBox>("textBox5").Text = "0A";
+            ui.Get<TextBox>("textBox5").Text = "00 0A";
             var interval = ui.Get<TextBox>("textBox1");
             var timer = ui.Get<System.Windows.Forms.Timer>("timer1");
             foreach (var bad in new[] { "", "0" })
@@ -121,7 +121,7 @@ public class SendTests
             interval.Text = "30";
             ui.Click("button7");
             Assert.Equal("停止发送", ui.Get<Button>("button7").Text);
-            Assert.Equal(new byte[] { 0x0A, 0x0A, 0x0A }, ui.Device.Read(3));
+            Assert.Equal(new byte[] { 0x00, 0x0A, 0x00, 0x0A }, ui.Device.Read(4));
             interval.Text = "45";
             Assert.Equal(45, timer.Interval);
             ui.Click("button7");

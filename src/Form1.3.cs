@@ -1143,11 +1143,12 @@ namespace WindowsFormsApplication1
                     // auto_num goes back to 0 before the timer starts, so every run begins from
                     // the same count.
                     auto_num = 0;
-                    // textBox40 must hold a positive whole number of milliseconds. Convert.ToInt32
-                    // throws on empty or non-numeric text, and Timer.Interval throws on zero or
-                    // less. Both happen before Enabled and the caption change, so a bad value
-                    // leaves timer2 off and the button still reading 自动循环发送.
-                    timer2.Interval = Convert.ToInt32(textBox40.Text);
+                    // textBox40 must hold a positive whole number of milliseconds. An empty,
+                    // non-numeric or non-positive value returns before Enabled and the caption
+                    // change, so it leaves timer2 off and the button still reading 自动循环发送.
+                    int interval;
+                    if (!int.TryParse(textBox40.Text, out interval) || interval <= 0) return;
+                    timer2.Interval = interval;
                     timer2.Enabled = true;
                     button46.Text = "停止";
                 }

@@ -220,6 +220,9 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                // Auto send stops with the port, as its ticks write to the port.
+                timer1.Enabled = false;
+                button7.Text = "自动发送";
                 serialPort1.Close();
                 if (this.ssp.IsAlive) this.ssp.Abort();
                 if (serialPort1 != null)

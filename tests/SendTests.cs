@@ -129,6 +129,13 @@ public class SendTests
             Assert.False(timer.Enabled);
             ui.Device.ReadAll();
             Assert.Equal(Array.Empty<byte>(), ui.Device.ReadAll());
+
+            // Closing the port stops it too.
+            ui.Click("button7");
+            ui.Click("button8");
+            Assert.False(timer.Enabled);
+            Assert.Equal("自动发送", ui.Get<Button>("button7").Text);
+            Ui.Until(() => false, 100);
         }
     }
 
@@ -244,6 +251,10 @@ public class SendTests
             ui.Click("button46");
             Assert.Equal("自动循环发送", ui.Get<Button>("button46").Text);
             ui.Click("button8");
+            ui.Get<TextBox>("textBox40").Text = "";
+            ui.Click("button46");
+            Assert.Equal("自动循环发送", ui.Get<Button>("button46").Text);
+            ui.Get<TextBox>("textBox40").Text = "20";
             foreach (var slot in new[] { 3, 20, 35 })
             {
                 ui.Get<CheckBox>(Ui.Presets[slot][1]).Checked = true;

@@ -28,9 +28,9 @@ namespace WindowsFormsApplication1
         public Form1()
         {
             InitializeComponent();
-            // The DataReceived handler runs on a worker thread and writes textBox4 and
-            // toolStripStatusLabel6 directly. This switch turns off the cross-thread check, which
-            // would otherwise throw on those calls while it is active.
+            // This switch turns off the check that throws when a control is used from a thread
+            // other than the UI thread. serialPort1_DataReceived, called on a worker thread, hands
+            // itself to the UI thread before it touches textBox4 and toolStripStatusLabel6.
             Control.CheckForIllegalCrossThreadCalls = false;//跨线程
         }
 
@@ -516,7 +516,7 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Reads the whole file into arry, which must be at least the file length. The return value
-        /// is the file length.
+        /// is the number of bytes read, 0 when the read fails.
         /// </summary>
         static int FsRead(string pathStr, byte[] arry)
         {
@@ -527,10 +527,11 @@ namespace WindowsFormsApplication1
             try
             {
                 len = fs.Length;
-                fs.Read(arry, 0, (int)len);
+                len = fs.Read(arry, 0, (int)len);
             }
             catch (Exception)
             {
+                len = 0;
             }
             fs.Close();
             return (int)len;
@@ -606,9 +607,9 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// This runs on a thread owned by SerialPort. It reads only the bytes present at that
-        /// moment, so one message can arrive over several calls, each shown and timestamped on its
-        /// own.
+        /// This is called on a worker thread and hands itself to the UI thread. It reads only the
+        /// bytes present at that moment, so one message can arrive over several calls, each shown
+        /// and timestamped on its own.
         /// </summary>
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
@@ -617,6 +618,11 @@ namespace WindowsFormsApplication1
 
             try
             {
+                if (InvokeRequired)
+                {
+                    BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                    return;
+                }
                 if (serialPort1.BytesToRead > 0)
                 {
                     byte[] sbuff = new byte[serialPort1.BytesToRead];
@@ -649,7 +655,7 @@ namespace WindowsFormsApplication1
                     {
                         textBox4.AppendText("\r\n");
                         textBox4.AppendText("●");
-                        textBox4.AppendText(DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss.fff    "));
+                        textBox4.AppendText(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff    "));
                     }
                     textBox4.AppendText(send_string);
 

@@ -21,75 +21,75 @@ namespace WindowsFormsApplication1
             // sends nothing and leaves tx_num unchanged.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox3.Text.ToCharArray();
+                char[] textChar_array = textBox3.Text.ToCharArray();
                 if (!checkBox5.Checked)
                 {
                     // SerialPort.Write(char[]) encodes the characters with the port's Encoding, so
                     // in this mode tx_num counts characters rather than encoded bytes.
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    // U16_1 is the read position in the text, U16_2 is the text length, and U16_3
-                    // is how many bytes have been stored in temp_buf so far.
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    // i is the read position in the text, count is the text length, and
+                    // byte_count is how many bytes have been stored in sbuff so far.
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    // Upper-casing first means panduan only ever sees upper-case letters, so "1a"
-                    // and "1A" are read alike.
-                    list = textBox3.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    // Upper-casing first means HexDigitValue only ever sees upper-case letters, so
+                    // "1a" and "1A" are read alike.
+                    textChar_array = textBox3.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
                         // Spaces between pairs are skipped, so "1A 2B" and "1A2B" produce the same
                         // two bytes.
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
                         // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
                         // digit, such as "GG", sends nothing.
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        // A panduan result of 0xff is treated as no value, and that character then
-                        // adds nothing to result.
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        // A HexDigitValue result of 0xff is treated as no value, and that character
+                        // then adds nothing to value.
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        // The second character of a pair is consumed by advancing U16_1 here.
+                        // The second character of a pair is consumed by advancing i here.
                         // Together with the loop's own increment, each byte uses up two
                         // characters. A lone last digit has no partner and is stored on its own
                         // value, so "1A 3" yields 0x1A then 0x03.
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                // The first character is the high nibble. For "1A", result goes
+                                // The first character is the high nibble. For "1A", value goes
                                 // from 1 to 1 << 4 = 16, then 16 + 10 = 26 (0x1A).
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
                         // Both are cleared so the next pair starts from zero and cannot inherit
                         // the previous pair's value.
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    // Only the first U16_3 bytes of temp_buf go out. In this mode tx_num grows by
+                    // Only the first byte_count bytes of sbuff go out. In this mode tx_num grows by
                     // the parsed byte count, e.g. 2 for "1A 2B".
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -103,56 +103,56 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox7.Text.ToCharArray();
+                char[] textChar_array = textBox7.Text.ToCharArray();
                 if (!checkBox9.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
                     // Hex mode: upper-case, skip spaces, and combine digit pairs high nibble
                     // first, e.g. "ff 01" gives 255 and 1.
-                    list = textBox7.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox7.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
                     // tx_num counts the parsed bytes here, and the characters in plain mode.
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -166,54 +166,54 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox6.Text.ToCharArray();
+                char[] textChar_array = textBox6.Text.ToCharArray();
                 if (!checkBox7.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox6.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox6.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
                         // A lone last digit becomes a byte by itself.
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -227,55 +227,55 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox11.Text.ToCharArray();
+                char[] textChar_array = textBox11.Text.ToCharArray();
                 if (!checkBox17.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox11.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox11.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        // Reading the partner digit moves U16_1 forward, so two characters make
+                        // Reading the partner digit moves i forward, so two characters make
                         // one byte.
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -289,54 +289,54 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox10.Text.ToCharArray();
+                char[] textChar_array = textBox10.Text.ToCharArray();
                 if (!checkBox15.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox10.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox10.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
                                 // High nibble first: "3C" gives 3 * 16 + 12 = 60.
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -350,55 +350,55 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox9.Text.ToCharArray();
+                char[] textChar_array = textBox9.Text.ToCharArray();
                 if (!checkBox13.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox9.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox9.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    // Only the U16_3 parsed bytes are written, and tx_num is advanced by that
+                    // Only the byte_count parsed bytes are written, and tx_num is advanced by that
                     // count.
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -412,54 +412,54 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox8.Text.ToCharArray();
+                char[] textChar_array = textBox8.Text.ToCharArray();
                 if (!checkBox11.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
                     // Upper-casing lets lowercase hex such as "ab" be read the same as "AB".
-                    list = textBox8.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox8.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -472,54 +472,54 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox19.Text.ToCharArray();
+                char[] textChar_array = textBox19.Text.ToCharArray();
                 if (!checkBox33.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox19.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox19.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
                         // Spaces are skipped only where a pair would begin.
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -533,53 +533,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox18.Text.ToCharArray();
+                char[] textChar_array = textBox18.Text.ToCharArray();
                 if (!checkBox31.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox18.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox18.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -593,53 +593,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox17.Text.ToCharArray();
+                char[] textChar_array = textBox17.Text.ToCharArray();
                 if (!checkBox29.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox17.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox17.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -653,53 +653,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox16.Text.ToCharArray();
+                char[] textChar_array = textBox16.Text.ToCharArray();
                 if (!checkBox27.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox16.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox16.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -713,53 +713,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox15.Text.ToCharArray();
+                char[] textChar_array = textBox15.Text.ToCharArray();
                 if (!checkBox25.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox15.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox15.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -773,53 +773,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox14.Text.ToCharArray();
+                char[] textChar_array = textBox14.Text.ToCharArray();
                 if (!checkBox23.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox14.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox14.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -833,53 +833,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox13.Text.ToCharArray();
+                char[] textChar_array = textBox13.Text.ToCharArray();
                 if (!checkBox21.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox13.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox13.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -894,53 +894,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox12.Text.ToCharArray();
+                char[] textChar_array = textBox12.Text.ToCharArray();
                 if (!checkBox19.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox12.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox12.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -956,53 +956,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox25.Text.ToCharArray();
+                char[] textChar_array = textBox25.Text.ToCharArray();
                 if (!checkBox45.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox25.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox25.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -1031,53 +1031,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox24.Text.ToCharArray();
+                char[] textChar_array = textBox24.Text.ToCharArray();
                 if (!checkBox43.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox24.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox24.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -1091,53 +1091,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox23.Text.ToCharArray();
+                char[] textChar_array = textBox23.Text.ToCharArray();
                 if (!checkBox41.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox23.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox23.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -1151,53 +1151,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox22.Text.ToCharArray();
+                char[] textChar_array = textBox22.Text.ToCharArray();
                 if (!checkBox39.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox22.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox22.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -1211,53 +1211,53 @@ namespace WindowsFormsApplication1
             // Sending happens only while button8 carries this caption.
             if (button8.Text == "关闭串口")
             {
-                char[] list = textBox21.Text.ToCharArray();
+                char[] textChar_array = textBox21.Text.ToCharArray();
                 if (!checkBox37.Checked)
                 {
-                    serialPort1.Write(list, 0, (int)list.Length);
-                    tx_num = tx_num + list.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num = tx_num + textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    UInt16 U16_1 = 0, U16_2 = 0, U16_3 = 0;
-                    byte[] temp_buf = new byte[list.Length];
-                    int result = 0, temp = 0;
+                    ushort i = 0, count = 0, byte_count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    int value = 0, digit = 0;
 
-                    list = textBox21.Text.ToUpper().ToArray();
-                    U16_2 = (UInt16)list.Length;
-                    for (U16_1 = 0; U16_1 < U16_2; U16_1++)
+                    textChar_array = textBox21.Text.ToUpper().ToArray();
+                    count = (ushort)textChar_array.Length;
+                    for (i = 0; i < count; i++)
                     {
-                        if (list[U16_1] == ' ')
+                        if (textChar_array[i] == ' ')
                         {
                             continue;
                         }
-                        bool has_digit = panduan(list[U16_1]) != 0xff || (U16_1 < U16_2 - 1 && panduan(list[U16_1 + 1]) != 0xff);
-                        temp = panduan(list[U16_1]);
-                        if (temp != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            result = temp;
+                            value = digit;
                         }
-                        if (U16_1 < (U16_2 - 1))
+                        if (i < (count - 1))
                         {
-                            temp = panduan(list[++U16_1]);
-                            if (temp != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                result <<= 4;
-                                result += (temp);
+                                value <<= 4;
+                                value += digit;
                             }
                         }
                         if (has_digit)
                         {
-                            temp_buf[U16_3++] = (byte)(result);
+                            sbuff[byte_count++] = (byte)value;
                         }
 
-                        result = 0;
-                        temp = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(temp_buf, 0, (int)U16_3);
-                    tx_num = tx_num + U16_3;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num = tx_num + byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }

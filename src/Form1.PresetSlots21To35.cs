@@ -20,85 +20,84 @@ namespace WindowsFormsApplication1
             // same check.
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox20.Text.ToCharArray();
+                char[] textChar_array = textBox20.Text.ToCharArray();
                 // checkBox35 picks the mode for textBox20. Unchecked sends the text as typed, and
                 // checked reads it as space-separated hex pairs.
                 if (!checkBox35.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
                     // In text mode the counter grows by the number of characters passed to Write.
                     // Empty text adds 0.
-                    tx_num += b.Length;
+                    tx_num += textChar_array.Length;
                     // The status label always shows the running total since tx_num was last set,
                     // not the size of this send.
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    // These locals are declared fresh on every click, so buf starts at 0 and s is
-                    // a new zero-filled array, a byte for each character, for each send.
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    // The text is read again, upper-cased, so panduan only ever sees upper-case
-                    // letters and "1a" and "1A" give the same byte.
-                    b = textBox20.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    // These locals are declared fresh on every click, so byte_count starts at 0
+                    // and sbuff is a new zero-filled array, a byte for each character, for each
+                    // send.
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    // The text is read again, upper-cased, so HexDigitValue only ever sees
+                    // upper-case letters and "1a" and "1A" give the same byte.
+                    textChar_array = textBox20.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
                         // Spaces are skipped only where a pair would start, so "1A 2B" splits into
-                        // two pairs. The empty branch just falls through to the or++ below.
-                        if (b[or] == ' ')
-                        {
-                        }
-                        else
+                        // two pairs. A space goes straight to the i++ below.
+                        if (textChar_array[i] != ' ')
                         {
                             // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
                             // digit, such as "GG", sends nothing.
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            // A panduan result of 0xff leaves sub at the 0 it was reset to on the
-                            // previous pass. If the second character is then accepted, the shift
-                            // of 0 leaves only its value, so it alone becomes the byte.
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            // A HexDigitValue result of 0xff leaves value at the 0 it was reset
+                            // to on the previous pass. If the second character is then accepted,
+                            // the shift of 0 leaves only its value, so it alone becomes the byte.
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            // With an odd count of characters the last one has no partner, so sub
-                            // keeps its single panduan result without a shift. The C of "ABC" goes
-                            // out as a byte of its own after the AB byte.
-                            if (or < lenth - 1)
+                            // With an odd count of characters the last one has no partner, so
+                            // value keeps its single HexDigitValue result without a shift. The C
+                            // of "ABC" goes out as a byte of its own after the AB byte.
+                            if (i < count - 1)
                             {
-                                // Pre-incrementing or inside the index uses up the second
-                                // character of the pair here. The or++ at the end of the loop then
+                                // Pre-incrementing i inside the index uses up the second
+                                // character of the pair here. The i++ at the end of the loop then
                                 // steps past it, so each pass uses two characters and the next
                                 // pass starts at the following pair.
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
                                     // The first character becomes the high nibble and the second
-                                    // the low one. With panduan giving 1 and then 10, sub is 1 <<
-                                    // 4 = 16, plus 10 = 26, and that goes out as one byte.
-                                    sub <<= 4;
-                                    sub += flag;
+                                    // the low one. With HexDigitValue giving 1 and then 10, value
+                                    // is 1 << 4 = 16, plus 10 = 26, and that goes out as one byte.
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if(has_digit)s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    // Only the first buf bytes of s are written. Text that is empty or all spaces
-                    // leaves buf at 0, so nothing goes out and tx_num stays the same.
-                    serialPort1.Write(s, 0, buf);
+                    // Only the first byte_count bytes of sbuff are written. Text that is empty or
+                    // all spaces leaves byte_count at 0, so nothing goes out and tx_num stays the
+                    // same.
+                    serialPort1.Write(sbuff, 0, byte_count);
                     // In hex mode the counter grows by decoded bytes, not by typed characters: "1A
                     // 2B" adds 2, not 5.
-                    tx_num += buf;
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             } 
@@ -112,60 +111,57 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox31.Text.ToCharArray();
+                char[] textChar_array = textBox31.Text.ToCharArray();
                 if (!checkBox57.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
                     // The hex text is read again, upper-cased, so upper- and lower-case letters
                     // give the same byte.
-                    b = textBox31.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    textChar_array = textBox31.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
                                 // As in button25_Click, the pre-increment uses up the pair's
                                 // second character, so the loop advances two characters per pair.
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    // Only the first buf decoded bytes go out, and empty or all-space text sends
+                    // Only the first byte_count decoded bytes go out, and empty or all-space text sends
                     // nothing.
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -179,54 +175,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox30.Text.ToCharArray();
+                char[] textChar_array = textBox30.Text.ToCharArray();
                 if (!checkBox55.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox30.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox30.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -240,54 +233,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox29.Text.ToCharArray();
+                char[] textChar_array = textBox29.Text.ToCharArray();
                 if (!checkBox53.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox29.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox29.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -301,54 +291,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox28.Text.ToCharArray();
+                char[] textChar_array = textBox28.Text.ToCharArray();
                 if (!checkBox51.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox28.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox28.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -362,54 +349,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox27.Text.ToCharArray();
+                char[] textChar_array = textBox27.Text.ToCharArray();
                 if (!checkBox49.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox27.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox27.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -423,54 +407,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox26.Text.ToCharArray();
+                char[] textChar_array = textBox26.Text.ToCharArray();
                 if (!checkBox47.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox26.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox26.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -484,54 +465,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox39.Text.ToCharArray();
+                char[] textChar_array = textBox39.Text.ToCharArray();
                 if (!checkBox73.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox39.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox39.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -545,54 +523,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox38.Text.ToCharArray();
+                char[] textChar_array = textBox38.Text.ToCharArray();
                 if (!checkBox71.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox38.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox38.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -606,54 +581,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox37.Text.ToCharArray();
+                char[] textChar_array = textBox37.Text.ToCharArray();
                 if (!checkBox69.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox37.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox37.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -667,54 +639,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox36.Text.ToCharArray();
+                char[] textChar_array = textBox36.Text.ToCharArray();
                 if (!checkBox67.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox36.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox36.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -728,54 +697,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox35.Text.ToCharArray();
+                char[] textChar_array = textBox35.Text.ToCharArray();
                 if (!checkBox65.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox35.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox35.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -789,54 +755,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox34.Text.ToCharArray();
+                char[] textChar_array = textBox34.Text.ToCharArray();
                 if (!checkBox63.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox34.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox34.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -850,54 +813,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox33.Text.ToCharArray();
+                char[] textChar_array = textBox33.Text.ToCharArray();
                 if (!checkBox61.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox33.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox33.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }
@@ -911,54 +871,51 @@ namespace WindowsFormsApplication1
         {
             if (button8.Text == "关闭串口")
             {
-                Char[] b = textBox32.Text.ToCharArray();
+                char[] textChar_array = textBox32.Text.ToCharArray();
                 if (!checkBox59.Checked)
                 {
-                    serialPort1.Write(b, 0, b.Length);
-                    tx_num += b.Length;
+                    serialPort1.Write(textChar_array, 0, textChar_array.Length);
+                    tx_num += textChar_array.Length;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
                 else
                 {
-                    ushort or = 0;
-                    ushort lenth = 0;
-                    byte[] s = new byte[b.Length];
-                    ushort buf = 0;
-                    int sub = 0;
-                    int flag = 0;
-                    b = textBox32.Text.ToUpper().ToCharArray();
-                    lenth = (ushort)b.Length;
-                    or = 0;
-                    while (or < lenth)
+                    ushort i = 0;
+                    ushort count = 0;
+                    byte[] sbuff = new byte[textChar_array.Length];
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
+                    textChar_array = textBox32.Text.ToUpper().ToCharArray();
+                    count = (ushort)textChar_array.Length;
+                    i = 0;
+                    while (i < count)
                     {
-                        if (b[or] == ' ')
+                        if (textChar_array[i] != ' ')
                         {
-                        }
-                        else
-                        {
-                            bool has_digit = panduan(b[or]) != 0xff || (or < lenth - 1 && panduan(b[or + 1]) != 0xff);
-                            flag = (ushort)panduan(b[or]);
-                            if (flag != 0xff)
+                            bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                            digit = HexDigitValue(textChar_array[i]);
+                            if (digit != 0xff)
                             {
-                                sub = flag;
+                                value = digit;
                             }
-                            if (or < lenth - 1)
+                            if (i < count - 1)
                             {
-                                flag = panduan(b[(or = (ushort)(or + 1))]);
-                                if (flag != 0xff)
+                                digit = HexDigitValue(textChar_array[++i]);
+                                if (digit != 0xff)
                                 {
-                                    sub <<= 4;
-                                    sub += flag;
+                                    value <<= 4;
+                                    value += digit;
                                 }
                             }
-                            if (has_digit) s[buf++] = (byte)sub;
-                            sub = 0;
-                            flag = 0;
+                            if (has_digit) sbuff[byte_count++] = (byte)value;
+                            value = 0;
+                            digit = 0;
                         }
-                        or++;
+                        i++;
                     }
-                    serialPort1.Write(s, 0, buf);
-                    tx_num += buf;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }

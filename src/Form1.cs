@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
         /// Maps an uppercase hex digit to 0 to 15. Every other char, lowercase letters included,
         /// gives 0xFF, which cannot clash with a real digit value.
         /// </summary>
-        private int panduan(char x)
+        private int HexDigitValue(char x)
         {
             switch (x)
             {
@@ -308,10 +308,10 @@ namespace WindowsFormsApplication1
                 ushort i = 0, count = 0;
 
                 byte[] sbuff = new byte[textChar_array.Length];
-                ushort bufff = 0;
-                int tempdata = 0;
-                int tempdata_1 = 0;
-                // Uppercasing first lets lowercase hex digits match panduan.
+                ushort byte_count = 0;
+                int value = 0;
+                int digit = 0;
+                // Uppercasing first lets lowercase hex digits match HexDigitValue.
                 textChar_array = textBox5.Text.ToUpper().ToArray();
                 count = (ushort)textChar_array.Length;//求字符串的长度
                 // Digits are taken in pairs, and spaces are skipped only where a pair would start.
@@ -323,42 +323,42 @@ namespace WindowsFormsApplication1
                     if (textChar_array[i] == ' ') continue;//判断是否是空格
                     // Any hex digit in the pair makes a byte, so 00 is sent. A pair with no hex
                     // digit, such as "GG", sends nothing.
-                    bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
-                    tempdata_1 = panduan(textChar_array[i]);
+                    bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                    digit = HexDigitValue(textChar_array[i]);
                     // A non-hex first char is not added, so the second digit stands alone. "G5"
                     // gives 0x05.
-                    if (tempdata_1 != 0xff)
+                    if (digit != 0xff)
                     {
-                        tempdata = tempdata_1;
+                        value = digit;
                     }
                     if (i < (count - 1))
                     {
                         // The second char of a pair is consumed even when it is a space. "1 2"
                         // gives 0x01, then 0x02.
-                        tempdata_1 = panduan(textChar_array[++i]);
-                        if (tempdata_1 != 0xff)
+                        digit = HexDigitValue(textChar_array[++i]);
+                        if (digit != 0xff)
                         {
                             // The first digit becomes the high nibble. 'A','3' gives 0x0A << 4 + 3
                             // = 0xA3.
-                            tempdata <<= 4;
-                            tempdata += tempdata_1;
+                            value <<= 4;
+                            value += digit;
 
                         }
                     }
                     if (has_digit)
                     {
-                        sbuff[bufff++] = (byte)tempdata;
+                        sbuff[byte_count++] = (byte)value;
 
                     }
                     // Both values are reset so nothing from one pair carries into the next.
-                    tempdata = 0;
-                    tempdata_1 = 0;
+                    value = 0;
+                    digit = 0;
                 }
 
-                // bufff is the number of bytes filled in sbuff, and only those are sent and
+                // byte_count is the number of bytes filled in sbuff, and only those are sent and
                 // counted.
-                serialPort1.Write(sbuff, 0, bufff);
-                tx_num += bufff;
+                serialPort1.Write(sbuff, 0, byte_count);
+                tx_num += byte_count;
                 toolStripStatusLabel4.Text = tx_num.ToString();
             }
         }
@@ -418,42 +418,42 @@ namespace WindowsFormsApplication1
                 ushort i = 0, count = 0;
 
                 byte[] sbuff = new byte[textChar_array.Length];
-                ushort bufff = 0;
-                int tempdata = 0;
-                int tempdata_1 = 0;
+                ushort byte_count = 0;
+                int value = 0;
+                int digit = 0;
                 textChar_array = textBox5.Text.ToUpper().ToArray();
                 count = (ushort)textChar_array.Length;
                 for (i = 0; i < count; i++)
                 {
 
                     if (textChar_array[i] == ' ') continue;
-                    bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
-                    tempdata_1 = panduan(textChar_array[i]);
-                    if (tempdata_1 != 0xff)
+                    bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                    digit = HexDigitValue(textChar_array[i]);
+                    if (digit != 0xff)
                     {
-                        tempdata = tempdata_1;
+                        value = digit;
                     }
                     if (i < (count - 1))
                     {
-                        tempdata_1 = panduan(textChar_array[++i]);
-                        if (tempdata_1 != 0xff)
+                        digit = HexDigitValue(textChar_array[++i]);
+                        if (digit != 0xff)
                         {
-                            tempdata <<= 4;
-                            tempdata += tempdata_1;
+                            value <<= 4;
+                            value += digit;
 
                         }
                     }
                     if (has_digit)
                     {
-                        sbuff[bufff++] = (byte)tempdata;
+                        sbuff[byte_count++] = (byte)value;
 
                     }
-                    tempdata = 0;
-                    tempdata_1 = 0;
+                    value = 0;
+                    digit = 0;
                 }
 
-                serialPort1.Write(sbuff, 0, bufff);
-                tx_num += bufff;
+                serialPort1.Write(sbuff, 0, byte_count);
+                tx_num += byte_count;
                 toolStripStatusLabel4.Text = tx_num.ToString();
             }
         }
@@ -1029,42 +1029,42 @@ namespace WindowsFormsApplication1
                     ushort i = 0, count = 0;
 
                     byte[] sbuff = new byte[textChar_array.Length];
-                    ushort bufff = 0;
-                    int tempdata = 0;
-                    int tempdata_1 = 0;
+                    ushort byte_count = 0;
+                    int value = 0;
+                    int digit = 0;
                     textChar_array = textBox2.Text.ToUpper().ToArray();
                     count = (ushort)textChar_array.Length;
                     for (i = 0; i < count; i++)
                     {
 
                         if (textChar_array[i] == ' ') continue;
-                        bool has_digit = panduan(textChar_array[i]) != 0xff || (i < count - 1 && panduan(textChar_array[i + 1]) != 0xff);
-                        tempdata_1 = panduan(textChar_array[i]);
-                        if (tempdata_1 != 0xff)
+                        bool has_digit = HexDigitValue(textChar_array[i]) != 0xff || (i < count - 1 && HexDigitValue(textChar_array[i + 1]) != 0xff);
+                        digit = HexDigitValue(textChar_array[i]);
+                        if (digit != 0xff)
                         {
-                            tempdata = tempdata_1;
+                            value = digit;
                         }
                         if (i < (count - 1))
                         {
-                            tempdata_1 = panduan(textChar_array[++i]);
-                            if (tempdata_1 != 0xff)
+                            digit = HexDigitValue(textChar_array[++i]);
+                            if (digit != 0xff)
                             {
-                                tempdata <<= 4;
-                                tempdata += tempdata_1;
+                                value <<= 4;
+                                value += digit;
 
                             }
                         }
                         if (has_digit)
                         {
-                            sbuff[bufff++] = (byte)tempdata;
+                            sbuff[byte_count++] = (byte)value;
 
                         }
-                        tempdata = 0;
-                        tempdata_1 = 0;
+                        value = 0;
+                        digit = 0;
                     }
 
-                    serialPort1.Write(sbuff, 0, bufff);
-                    tx_num += bufff;
+                    serialPort1.Write(sbuff, 0, byte_count);
+                    tx_num += byte_count;
                     toolStripStatusLabel4.Text = tx_num.ToString();
                 }
             }

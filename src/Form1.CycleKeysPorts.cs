@@ -14,7 +14,7 @@ namespace WindowsFormsApplication1
         private void timer2_Tick(object sender, EventArgs e)
         {
             // The loop runs at most two passes over the slots. The first pass goes from auto_num
-            // to slot 35. A second pass from slot 0 happens only when neirong_flag is set, so a
+            // to slot 35. A second pass from slot 0 happens only when cycle_sent is set, so a
             // tick with nothing ticked always ends.
             while (true)
             {
@@ -34,7 +34,7 @@ namespace WindowsFormsApplication1
                         auto_num++;
                         // Records that something was sent, so that reaching slot 35 empty-handed
                         // later is worth one wrap-around rescan.
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -45,7 +45,7 @@ namespace WindowsFormsApplication1
                     {
                         button10_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -56,7 +56,7 @@ namespace WindowsFormsApplication1
                     {
                         button12_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -67,7 +67,7 @@ namespace WindowsFormsApplication1
                     {
                         button11_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -80,7 +80,7 @@ namespace WindowsFormsApplication1
                     {
                         button16_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -91,7 +91,7 @@ namespace WindowsFormsApplication1
                     {
                         button15_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -102,7 +102,7 @@ namespace WindowsFormsApplication1
                     {
                         button14_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -113,7 +113,7 @@ namespace WindowsFormsApplication1
                     {
                         button13_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -124,7 +124,7 @@ namespace WindowsFormsApplication1
                     {
                         button24_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -135,7 +135,7 @@ namespace WindowsFormsApplication1
                     {
                         button23_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -146,7 +146,7 @@ namespace WindowsFormsApplication1
                     {
                         button22_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -157,7 +157,7 @@ namespace WindowsFormsApplication1
                     {
                         button21_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -168,7 +168,7 @@ namespace WindowsFormsApplication1
                     {
                         button20_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -179,7 +179,7 @@ namespace WindowsFormsApplication1
                     {
                         button19_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -190,7 +190,7 @@ namespace WindowsFormsApplication1
                     {
                         button18_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -201,7 +201,7 @@ namespace WindowsFormsApplication1
                     {
                         button17_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -212,7 +212,7 @@ namespace WindowsFormsApplication1
                     {
                         button31_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -223,7 +223,7 @@ namespace WindowsFormsApplication1
                     {
                         button30_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1
                     {
                         button28_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -245,7 +245,7 @@ namespace WindowsFormsApplication1
                     {
                         button27_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -256,7 +256,7 @@ namespace WindowsFormsApplication1
                     {
                         button26_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -267,7 +267,7 @@ namespace WindowsFormsApplication1
                     {
                         button25_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -278,7 +278,7 @@ namespace WindowsFormsApplication1
                     {
                         button37_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -289,7 +289,7 @@ namespace WindowsFormsApplication1
                     {
                         button36_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -300,7 +300,7 @@ namespace WindowsFormsApplication1
                     {
                         button35_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -311,7 +311,7 @@ namespace WindowsFormsApplication1
                     {
                         button34_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -322,7 +322,7 @@ namespace WindowsFormsApplication1
                     {
                         button33_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -333,7 +333,7 @@ namespace WindowsFormsApplication1
                     {
                         button32_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -344,7 +344,7 @@ namespace WindowsFormsApplication1
                     {
                         button45_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -355,7 +355,7 @@ namespace WindowsFormsApplication1
                     {
                         button44_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -366,7 +366,7 @@ namespace WindowsFormsApplication1
                     {
                         button43_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -377,7 +377,7 @@ namespace WindowsFormsApplication1
                     {
                         button42_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -388,7 +388,7 @@ namespace WindowsFormsApplication1
                     {
                         button41_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -399,7 +399,7 @@ namespace WindowsFormsApplication1
                     {
                         button40_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -410,7 +410,7 @@ namespace WindowsFormsApplication1
                     {
                         button39_Click(this, e);
                         auto_num++;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
                     auto_num++;
@@ -424,16 +424,16 @@ namespace WindowsFormsApplication1
                         button38_Click(this, e);
                         // Resetting to 0 makes the next tick start at slot 0.
                         auto_num = 0;
-                        neirong_flag = true;
+                        cycle_sent = true;
                         return;
                     }
-                    else if (neirong_flag)
+                    else if (cycle_sent)
                     {
                         // The flag is cleared before the rescan, so a second arrival here with
                         // nothing sent exits through the else branch. Example: slots 3 and 20
                         // ticked, tick starts at 21. Slots 21–35 send nothing, the flag is still
                         // set from slot 20, so it wraps and sends slot 3, leaving auto_num at 4.
-                        neirong_flag = false;
+                        cycle_sent = false;
                         auto_num = 0;
                         continue;
                     }
@@ -679,25 +679,25 @@ namespace WindowsFormsApplication1
             // Index of the entry to select. It stays -1 when no device name matched, which selects
             // COM1.
             int j = -1;
-            var Temp = MulGetHardwareInfo(HardwareEnum.Win32_PnPEntity, "Name");
+            var device_names = MulGetHardwareInfo(HardwareEnum.Win32_PnPEntity, "Name");
             comboBox1.Items.Clear();
             // The range is fixed, so entries are added even for ports that do not exist.
             for (int i = 1; i < 256; i++)
             {
-                var str = "COM" + i.ToString();
+                var port_name = "COM" + i.ToString();
                 // The closing parenthesis keeps COM1 from matching a name tagged "(COM10)" or
                 // "(COM12)".
-                var str1 = "(" + "COM" + i.ToString() + ")";
-                if (Temp.Length != 0)
+                var port_tag = "(" + "COM" + i.ToString() + ")";
+                if (device_names.Length != 0)
                 {
                     int k = 0;
-                    for (k = 0; k < Temp.Length; k++)
+                    for (k = 0; k < device_names.Length; k++)
                     {
                         // "> 0" requires the tag after some text, as in "USB Serial Port (COM3)".
                         // A name that starts with the tag is not matched.
-                        if (Temp[k].IndexOf(str1) > 0)
+                        if (device_names[k].IndexOf(port_tag) > 0)
                         {
-                            comboBox1.Items.Add(Temp[k]);
+                            comboBox1.Items.Add(device_names[k]);
                             // Remembers the position of the first port that carries a device name.
                             // If "(COM3)" matches first, j becomes 2.
                             if (j < 0)
@@ -708,14 +708,14 @@ namespace WindowsFormsApplication1
                         }
                     }
                     // The loop ran out without a break, so no device name carries this port's tag.
-                    if (k >= Temp.Length)
+                    if (k >= device_names.Length)
                     {
-                        comboBox1.Items.Add(str);
+                        comboBox1.Items.Add(port_name);
                     }
                 }
                 else
                 {
-                    comboBox1.Items.Add(str);
+                    comboBox1.Items.Add(port_name);
                 }
             }
             // With 255 entries, j (0 to 254) is always a valid index.

@@ -1009,15 +1009,15 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Counts timer3 ticks in xuqin and writes the notice into textBox32 on the 521st tick. The
-        /// delay is therefore 521 times timer3's interval.
+        /// Counts timer3 ticks in notice_ticks and writes the notice into textBox32 on the 521st
+        /// tick. The delay is therefore 521 times timer3's interval.
         /// </summary>
         private void timer3_Tick(object sender, EventArgs e)
         {
 
-            xuqin++;
+            notice_ticks++;
             // The test is equality, so the text is set once and later ticks leave textBox32 alone.
-            if (xuqin == (521))
+            if (notice_ticks == 521)
             {
                 textBox32.Text = "科睿电子科技-版权所有";
             }

@@ -11,7 +11,7 @@ namespace WindowsFormsApplication1
 {
     public partial class Form1 : Form
     {
-        Thread ssp = null;
+        Thread read_thread = null;
 
         int[] recv_buff = new int[1024 * 1024 * 2];
         uint point = 0;
@@ -19,10 +19,10 @@ namespace WindowsFormsApplication1
         int rx_num = 0;
         int tx_num = 0;
 
-        ushort xuqin = 0;
+        ushort notice_ticks = 0;
         ushort auto_num = 0;
 
-        bool neirong_flag = false;
+        bool cycle_sent = false;
 
 
         public Form1()
@@ -198,9 +198,9 @@ namespace WindowsFormsApplication1
                     // The reader thread and the caption change come after Open inside the try. If
                     // Open throws, the controls stay enabled and the caption still reads "打开串口".
                     serialPort1.Open();
-                    this.ssp = new Thread(new ThreadStart(this.ssp_read));
-                    ssp.IsBackground = true;
-                    ssp.Start();
+                    this.read_thread = new Thread(new ThreadStart(this.read_loop));
+                    read_thread.IsBackground = true;
+                    read_thread.Start();
                     button8.Text = "关闭串口";
                 }
                 catch (Exception)
@@ -224,7 +224,7 @@ namespace WindowsFormsApplication1
                 timer1.Enabled = false;
                 button7.Text = "自动发送";
                 serialPort1.Close();
-                if (this.ssp.IsAlive) this.ssp.Abort();
+                if (this.read_thread.IsAlive) this.read_thread.Abort();
                 if (serialPort1 != null)
                 {
                     if (serialPort1.IsOpen)
@@ -242,12 +242,8 @@ namespace WindowsFormsApplication1
                 button8.Text = "打开串口";
             }
         }
-        private void ssp_read()
+        private void read_loop()
         {
-
-            string send_string = null;
-
-            int i = 0;
             while (true)
             {
                 serialPort1_DataReceived(serialPort1, null);
@@ -372,9 +368,9 @@ namespace WindowsFormsApplication1
                     serialPort1.Close();
                 }
             }
-            if (this.ssp != null)
+            if (this.read_thread != null)
             {
-                if (this.ssp.IsAlive) this.ssp.Abort();
+                if (this.read_thread.IsAlive) this.read_thread.Abort();
             }
         }
 
@@ -515,10 +511,10 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Reads the whole file into arry, which must be at least the file length. The return value
-        /// is the number of bytes read, 0 when the read fails.
+        /// Reads the whole file into buffer, which must be at least the file length. The return
+        /// value is the number of bytes read, 0 when the read fails.
         /// </summary>
-        static int FsRead(string pathStr, byte[] arry)
+        static int FsRead(string pathStr, byte[] buffer)
         {
             long len = 0;
             //创建一个文件流
@@ -527,7 +523,7 @@ namespace WindowsFormsApplication1
             try
             {
                 len = fs.Length;
-                len = fs.Read(arry, 0, (int)len);
+                len = fs.Read(buffer, 0, (int)len);
             }
             catch (Exception)
             {
@@ -613,7 +609,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            string send_string = null;
+            string recv_string = null;
             int i = 0;
 
             try
@@ -633,17 +629,17 @@ namespace WindowsFormsApplication1
                     {
                         // Encoding.Default is the system ANSI code page. A multibyte char split
                         // across two calls decodes as two broken halves.
-                        send_string = Encoding.Default.GetString(sbuff);
+                        recv_string = Encoding.Default.GetString(sbuff);
                     }
                     else
                     {
-                        send_string = null;
+                        recv_string = null;
 
                         for (i = 0; i < sbuff.Length; i++)
                         {
                             // Each byte becomes two uppercase hex digits and a space, so {0x0A,
                             // 0xFF} shows as "0A FF ".
-                            send_string = send_string + sbuff[i].ToString("x2").ToUpper() + " ";
+                            recv_string = recv_string + sbuff[i].ToString("x2").ToUpper() + " ";
 
                         }
 
@@ -657,7 +653,7 @@ namespace WindowsFormsApplication1
                         textBox4.AppendText("●");
                         textBox4.AppendText(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff    "));
                     }
-                    textBox4.AppendText(send_string);
+                    textBox4.AppendText(recv_string);
 
                     toolStripStatusLabel6.Text = rx_num.ToString();
                 }

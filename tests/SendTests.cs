@@ -300,7 +300,7 @@ public class SendTests
         using (var ui = new Ui(1))
         {
             ui.Click("button8");
-            var reader = ui.Get<Thread>("ssp");
+            var reader = ui.Get<Thread>("read_thread");
             Assert.True(reader.IsAlive);
             ui.Form.Close();
             Assert.False(ui.Get<SerialPort>("serialPort1").IsOpen);

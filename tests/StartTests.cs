@@ -71,7 +71,7 @@ public class StartTests
             ui.Get<Timer>("timer3").Interval = 1;
             Assert.True(Ui.Until(() =>
             {
-                var ticks = ui.Get<ushort>("xuqin");
+                var ticks = ui.Get<ushort>("notice_ticks");
                 Assert.True(ticks >= 521 || box.Text == "", "shown at tick " + ticks);
                 return ticks >= 521;
             }, 30000));

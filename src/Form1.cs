@@ -692,7 +692,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)//是否是退格键发送，Backspace键所代表的ASCII码为8
+            if (e.KeyChar != (char)Keys.Back)//是否是退格键发送，Backspace键所代表的ASCII码为8
             {
                 if (e.KeyChar < '0' || e.KeyChar > '9')
                 {
@@ -703,7 +703,7 @@ namespace WindowsFormsApplication1
 
         private void textBox40_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)//是否是退格键发送，Backspace键所代表的ASCII码为8
+            if (e.KeyChar != (char)Keys.Back)//是否是退格键发送，Backspace键所代表的ASCII码为8
             {
                 if (e.KeyChar < '0' || e.KeyChar > '9')
                 {
@@ -719,7 +719,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void textBox2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -727,7 +727,7 @@ namespace WindowsFormsApplication1
 
         private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -735,7 +735,7 @@ namespace WindowsFormsApplication1
 
         private void textBox7_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -743,7 +743,7 @@ namespace WindowsFormsApplication1
 
         private void textBox6_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -751,7 +751,7 @@ namespace WindowsFormsApplication1
 
         private void textBox11_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -759,7 +759,7 @@ namespace WindowsFormsApplication1
 
         private void textBox10_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -767,7 +767,7 @@ namespace WindowsFormsApplication1
 
         private void textBox9_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -775,7 +775,7 @@ namespace WindowsFormsApplication1
 
         private void textBox8_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -783,7 +783,7 @@ namespace WindowsFormsApplication1
 
         private void textBox19_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -791,7 +791,7 @@ namespace WindowsFormsApplication1
 
         private void textBox18_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -799,7 +799,7 @@ namespace WindowsFormsApplication1
 
         private void textBox17_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -807,7 +807,7 @@ namespace WindowsFormsApplication1
 
         private void textBox16_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -815,7 +815,7 @@ namespace WindowsFormsApplication1
 
         private void textBox15_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -823,7 +823,7 @@ namespace WindowsFormsApplication1
 
         private void textBox14_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -831,7 +831,7 @@ namespace WindowsFormsApplication1
 
         private void textBox13_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -839,7 +839,7 @@ namespace WindowsFormsApplication1
 
         private void textBox12_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -847,7 +847,7 @@ namespace WindowsFormsApplication1
 
         private void textBox25_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -855,7 +855,7 @@ namespace WindowsFormsApplication1
 
         private void textBox24_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -863,7 +863,7 @@ namespace WindowsFormsApplication1
 
         private void textBox23_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -871,7 +871,7 @@ namespace WindowsFormsApplication1
 
         private void textBox22_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -879,7 +879,7 @@ namespace WindowsFormsApplication1
 
         private void textBox21_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -887,7 +887,7 @@ namespace WindowsFormsApplication1
 
         private void textBox20_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -895,7 +895,7 @@ namespace WindowsFormsApplication1
 
         private void textBox31_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -903,7 +903,7 @@ namespace WindowsFormsApplication1
 
         private void textBox30_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -911,7 +911,7 @@ namespace WindowsFormsApplication1
 
         private void textBox29_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -919,7 +919,7 @@ namespace WindowsFormsApplication1
 
         private void textBox28_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -927,7 +927,7 @@ namespace WindowsFormsApplication1
 
         private void textBox27_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -935,7 +935,7 @@ namespace WindowsFormsApplication1
 
         private void textBox26_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -943,7 +943,7 @@ namespace WindowsFormsApplication1
 
         private void textBox39_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -951,7 +951,7 @@ namespace WindowsFormsApplication1
 
         private void textBox38_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -959,7 +959,7 @@ namespace WindowsFormsApplication1
 
         private void textBox37_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -967,7 +967,7 @@ namespace WindowsFormsApplication1
 
         private void textBox36_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -975,7 +975,7 @@ namespace WindowsFormsApplication1
 
         private void textBox35_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -983,7 +983,7 @@ namespace WindowsFormsApplication1
 
         private void textBox34_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -991,7 +991,7 @@ namespace WindowsFormsApplication1
 
         private void textBox33_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -999,7 +999,7 @@ namespace WindowsFormsApplication1
 
         private void textBox32_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
             }
